@@ -28,7 +28,7 @@ public class ScriptableTerrain : ScriptableObject
 	}
 
 	[Serializable]
-	public class Aplmap
+	public class Alphamap
 	{
 		public float[] data;
 
@@ -45,5 +45,5 @@ public class ScriptableTerrain : ScriptableObject
 
 	public ScriptableTerrain.Heightmap heightmapData = new ScriptableTerrain.Heightmap();
 
-	public ScriptableTerrain.Aplmap alphamapsData = new ScriptableTerrain.Aplmap();
+	public ScriptableTerrain.Alphamap alphamapsData = new ScriptableTerrain.Alphamap();
 }
